@@ -8,9 +8,9 @@ public class lookie : MonoBehaviour
     }
     public virtual void Update()
     {
-        Vector3 a = cameraToLookAt.transform.position - transform.position;
+        Vector3 offset = cameraToLookAt.transform.position - transform.position;
         // Only the height gap is kept, so the target sits level with this object.
-        a.x = a.z = 0;
-        transform.LookAt(cameraToLookAt.transform.position - a);
+        offset.x = offset.z = 0;
+        transform.LookAt(cameraToLookAt.transform.position - offset);
     }
 }
