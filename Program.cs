@@ -19,14 +19,13 @@ public class Program
         var start = lighting.Start();
         float time = 0, resume = 0;
         Time.deltaTime = 0.25f;
-        camera.transform.position.y = 3;
+        camera.transform.position = new Vector3 { x = 1, y = 3, z = 1 };
         string line;
-        for (int frame = 0; (line = Console.ReadLine()) != null; frame++)
+        while ((line = Console.ReadLine()) != null)
         {
             if (time >= resume && start.MoveNext())
                 resume = time + ((WaitForSeconds)start.Current).seconds;
             Input.keysHeld = new(line.Split(' '));
-            camera.transform.position.x = camera.transform.position.z = frame + 1;
             lighting.Update();
             sign.Update();
             doorAnimation.Update();

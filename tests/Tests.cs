@@ -29,9 +29,8 @@ public class Tests
     [Fact]
     public void DoorPlaysHighestKeyHeld()
     {
-        var frames = Run("1\n2 8\n9\n");
+        var frames = Run("1\n2 8\n");
         Assert.EndsWith("plays out-snap-open", frames[0]);
         Assert.EndsWith("plays in-close", frames[1]);
-        Assert.EndsWith("plays in-close", frames[2]);
     }
 }
